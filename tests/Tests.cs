@@ -30,11 +30,11 @@ public class Tests
     }
 
     [Fact]
-    public void IDispatchExIsCalledByDispId()
+    public void IDispatchExIsCalledByVtableSlot()
     {
         var type = typeof(IDispatchEx);
-        Assert.Equal(ComInterfaceType.InterfaceIsIDispatch, type.GetCustomAttribute<InterfaceTypeAttribute>().Value);
-        Assert.Equal(0x60020000, type.GetMethod("GetDispID").GetCustomAttribute<DispIdAttribute>().Value);
-        Assert.Equal(0x60020007, type.GetMethod("GetNameSpaceParent").GetCustomAttribute<DispIdAttribute>().Value);
+        Assert.Equal(ComInterfaceType.InterfaceIsDual, type.GetCustomAttribute<InterfaceTypeAttribute>().Value);
+        Assert.Equal(7, Marshal.GetComSlotForMethodInfo(type.GetMethod("GetDispID")));
+        Assert.Equal(14, Marshal.GetComSlotForMethodInfo(type.GetMethod("GetNameSpaceParent")));
     }
 }

@@ -6,14 +6,16 @@ namespace Interop.ShockwaveFlashObjects{
 	using System.Runtime.InteropServices;
 
 	/// <summary>
-	/// Declared as a dispatch-only interface, so each call is made through IDispatch using the
-	/// DispId values below, not vtable order.
+	/// Derives from IDispatch, so each call is made through the vtable slots after IDispatch's, in
+	/// the order below.
 	/// </summary>
-	[ComImport, Guid("A6EF9860-C720-11D0-9337-00A0C90DCAA9"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1000)]
+	[ComImport, Guid("A6EF9860-C720-11D0-9337-00A0C90DCAA9"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType((short) 0x1000)]
 	public interface IDispatchEx
 	{
 		[DispId(0x60020000)]
 		void GetDispID([MarshalAs(UnmanagedType.BStr)] string bstrName, uint grfdex, out int pid);
+		[DispId(0x60020001)]
+		void InvokeEx(int id, uint lcid, ushort wFlags, ref System.Runtime.InteropServices.ComTypes.DISPPARAMS pdp, out object pvarRes, out System.Runtime.InteropServices.ComTypes.EXCEPINFO pei, [MarshalAs(UnmanagedType.IUnknown)] object pspCaller);
 		[DispId(0x60020002)]
 		void DeleteMemberByName([MarshalAs(UnmanagedType.BStr)] string bstrName, uint grfdex);
 		[DispId(0x60020003)]
