@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 
 namespace Interop.ShockwaveFlashObjects{
-	using System.Runtime.InteropServices;
-
 	/// <summary>
 	/// Derives from IDispatch, so each call is made through the vtable slots after IDispatch's, in
 	/// the order below.
