@@ -7,7 +7,7 @@ namespace Interop.ShockwaveFlashObjects{
 	/// Derives from IDispatch, so each call is made through the vtable slots after IDispatch's, in
 	/// the order below.
 	/// </summary>
-	[ComImport, Guid("A6EF9860-C720-11D0-9337-00A0C90DCAA9"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType((short) 0x1000)]
+	[ComImport, Guid("A6EF9860-C720-11D0-9337-00A0C90DCAA9"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	public interface IDispatchEx
 	{
 		[DispId(0x60020000)]
